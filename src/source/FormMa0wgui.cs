@@ -46,9 +46,9 @@ namespace ma0wgui
                     r = textBoxMemo.Text;
                     while (0 < r.Length)
                     {
-                        if (0 < r.IndexOf("\n"))
+                        if (0 <= r.IndexOf("\n"))
                         {
-                            outpStrm.WriteLine(prefixMemo + " = " + r.Substring(0, r.IndexOf("\n") - 1));
+                            outpStrm.WriteLine(prefixMemo + " = " + r.Substring(0, r.IndexOf("\n")).TrimEnd('\r'));
                             r = r.Substring(r.IndexOf("\n") + 1);
                         }
                         else
