@@ -32,7 +32,11 @@ namespace ma0wgui.Tests
                     {
                         captions.Add(f.Text);
                         Action<Form> answer = 0 < answers.Count ? answers.Dequeue() : x => x.Close();
-                        f.BeginInvoke((MethodInvoker)(() => answer(f)));
+                        f.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            try { answer(f); }
+                            catch (Exception ex) { captions.Add("answer failed: " + ex.Message); f.Close(); }
+                        }));
                     }
                 }
             };
