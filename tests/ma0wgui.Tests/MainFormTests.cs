@@ -50,13 +50,12 @@ namespace ma0wgui.Tests
         [Fact]
         public void Exit_EndsTheProgram()
         {
-            FormMa0wgui main = null;
             RunMain(new string[0], f =>
             {
-                main = f;
-                ((ToolStripMenuItem)f.MainMenuStrip.Items[0]).DropDownItems["exitToolStripMenuItem"].PerformClick();
+                form = f;
+                Menu("exitToolStripMenuItem");
             });
-            Assert.False(main.IsHandleCreated);
+            Assert.False(form.IsHandleCreated);
         }
 
         [Fact]
@@ -93,7 +92,7 @@ namespace ma0wgui.Tests
         public void Save_WritesEveryValueThatOpenReadsBack()
         {
             Start();
-            foreach (GroupBox g in form.Controls.Find("tabControl1", true)[0].Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<GroupBox>()))
+            foreach (GroupBox g in Get<TabControl>("tabControl1").Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<GroupBox>()))
             {
                 RadioButton other = g.Controls.OfType<RadioButton>().FirstOrDefault(r => !r.Checked);
                 if (null != other) other.Checked = true;
