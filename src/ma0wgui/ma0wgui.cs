@@ -237,28 +237,30 @@ namespace ma0wgui
 
         private Boolean ValidationCheck()
         {
-            if ((int.Parse(textBoxMaxParsedOutputLineLength.Text) < 40) || (int.Parse(textBoxMaxParsedOutputLineLength.Text) > 999))
+            int value;
+
+            if (!int.TryParse(textBoxMaxParsedOutputLineLength.Text, out value) || (value < 40) || (value > 999))
             {
                 System.Windows.Forms.MessageBox.Show("Invalid \"Max length of an output line\" value " + textBoxMaxParsedOutputLineLength.Text + ".   \nIt should be between 40 - 999.  ", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textBoxMaxParsedOutputLineLength.Select();
                 return false;
             }
 
-            if ((int.Parse(textBoxMaxFileSize.Text) < 1) || (int.Parse(textBoxMaxFileSize.Text) > 2000))
+            if (!int.TryParse(textBoxMaxFileSize.Text, out value) || (value < 1) || (value > 2000))
             {
                 System.Windows.Forms.MessageBox.Show("Invalid \"Max file size\" value " + textBoxMaxFileSize.Text + ".   \nIt should be between 1 - 2000.  ", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textBoxMaxFileSize.Select();
                 return false;
             }
 
-            if (int.Parse(textBoxCompressFileSizeThreashold.Text) < 100)
+            if (!int.TryParse(textBoxCompressFileSizeThreashold.Text, out value) || (value < 100))
             {
                 System.Windows.Forms.MessageBox.Show("Invalid \"Minimum size to be compressed\" value " + textBoxCompressFileSizeThreashold.Text + ".   \nIt must not be less than 100.  ", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textBoxCompressFileSizeThreashold.Select();
                 return false;
             }
 
-            if (int.Parse(textBoxWriteBufferSize.Text) < 5)
+            if (!int.TryParse(textBoxWriteBufferSize.Text, out value) || (value < 5))
             {
                 System.Windows.Forms.MessageBox.Show("Invalid \"Write buffer size\" value " + textBoxWriteBufferSize.Text + ".   \nIt must not be less than 5.  ", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textBoxWriteBufferSize.Select();

@@ -150,7 +150,11 @@ namespace ma0wgui.Tests
         [InlineData("textBoxMaxFileSize", "2001")]
         [InlineData("textBoxCompressFileSizeThreashold", "99")]
         [InlineData("textBoxWriteBufferSize", "4")]
-        public void Save_RefusesAValueOutOfRange(string textBox, string value)
+        [InlineData("textBoxMaxParsedOutputLineLength", "")]
+        [InlineData("textBoxMaxFileSize", "-")]
+        [InlineData("textBoxCompressFileSizeThreashold", "")]
+        [InlineData("textBoxWriteBufferSize", "99999999999")]
+        public void Save_RefusesAValueOutOfRangeOrNotANumber(string textBox, string value)
         {
             Start();
             Get<TextBox>(textBox).Text = value;
