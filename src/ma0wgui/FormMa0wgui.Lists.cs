@@ -10,24 +10,24 @@ namespace ma0wgui {
     /// Suppress update for SummaryData
     /// </summary>
     private void buttonSuppressSummaryDataUpdate_Click(object sender, EventArgs e) {
-      string multipleZeroUpdate = this.listBoxSummaryDataSuppress.Text;
-      if ("" == multipleZeroUpdate) {
+      string updateData = this.listBoxSummaryDataSuppress.Text;
+      if ("" == updateData) {
         MessageBox.Show ("Select entry and then press the button.","Select entry",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
         return;
       }
-      FormAlertSuppress f = new FormAlertSuppress(multipleZeroUpdate);
+      FormAlertSuppress f = new FormAlertSuppress(updateData);
       f.ShowDialog();
 
       if ("" != f.userInputData) {
         for (int count = 0; count < this.listBoxSummaryDataSuppress.Items.Count; count++) {
           if (f.userInputData == this.listBoxSummaryDataSuppress.Items[count].ToString()) {
-            if (f.userInputData != multipleZeroUpdate) {
+            if (f.userInputData != updateData) {
               MessageBox.Show ("Input data is already defined.","Already exist",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
             }
             return;
           }
         }
-        this.listBoxSummaryDataSuppress.Items.Remove (multipleZeroUpdate);
+        this.listBoxSummaryDataSuppress.Items.Remove (updateData);
         this.listBoxSummaryDataSuppress.Items.Add (f.userInputData);
         this.listBoxSummaryDataSuppress.Sorted = true;
       }
@@ -39,12 +39,12 @@ namespace ma0wgui {
     /// Suppress remove for SummaryData
     /// </summary>
     private void buttonSuppressSummaryDataRemove_Click(object sender, EventArgs e) {
-      string multipleZeroUpdate = this.listBoxSummaryDataSuppress.Text;
-      if ("" == multipleZeroUpdate) {
+      string summaryData = this.listBoxSummaryDataSuppress.Text;
+      if ("" == summaryData) {
         MessageBox.Show ("Select entry and then press the button.","Select entry",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
         return;
       }
-      this.listBoxSummaryDataSuppress.Items.Remove (multipleZeroUpdate);
+      this.listBoxSummaryDataSuppress.Items.Remove (summaryData);
       this.listBoxSummaryDataSuppress.Sorted = true;
     }
 
