@@ -2,7 +2,7 @@ using System;  // class Exception, class Version
 using System.IO;  // class Stream, class StreamReader, class StreamWriter
 using System.Drawing;  // class Bitmap, struct Point, struct Size, class SystemColors + ..
 using System.Diagnostics;  // class Process
-using System.Windows.Forms;  // class Form, class Menu + ...  (ver 1.0.2.0)
+using System.Windows.Forms;  // class Form, class Menu + ...
 using Microsoft.Win32;  // class Registry, enum RegistryHive, enum RegistryKeyPermissionCheck
 
 namespace ma0wgui
@@ -926,12 +926,12 @@ namespace ma0wgui
                     outpStrm.WriteLine("#************************************************************************");
                     outpStrm.WriteLine("#***   End of parameter file");
                     outpStrm.WriteLine("#************************************************************************");
-                    // update input file name (1.0.6.0)
+                    // update input file name
                     textBoxInputFile.Text = fname;
                 }
                 finally
                 {
-                    if (outpStrm != null) ((System.IDisposable)outpStrm).Dispose();
+                    outpStrm.Dispose();
                 }
             }
             catch (System.Exception e)
